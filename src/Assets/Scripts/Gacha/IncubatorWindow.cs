@@ -1,0 +1,5 @@
+public class IncubatorWindow : MonoBehaviour
+{
+    public static IncubatorWindow Instance;
+    public int ID;
+}
