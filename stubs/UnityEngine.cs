@@ -1,4 +1,4 @@
-// A stand-in for the Unity engine, first playing its part for one incubator.
+// A stand-in for the Unity engine, playing its part for one incubator.
 using System;
 using System.Collections;
 using System.Reflection;
